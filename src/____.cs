@@ -47,4 +47,15 @@ namespace ProConOS_eCLR
     public class __ApplicationEvents
     {
     }
+
+    public struct __StringConstantLayout
+    {
+    }
+
+    public struct __任务
+    {
+        public void __Process()
+        {
+        }
+    }
 }
